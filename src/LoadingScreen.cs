@@ -18,6 +18,8 @@ public class LoadingScreen : MonoBehaviour
     public Color[] listaKolorowZanikaniaTlo, listaKolorowZanikaniaLogo, listaKolorowZanikaniaScrollBar;
     public GameObject NoInternetConnectionContainer;
     public Text infoText;
+    // The page the internet check reads; the scene points it at this machine.
+    public string adresSprawdzaniaInternetu = "http://google.com";
 
     void Awake()
     {
@@ -65,7 +67,7 @@ public class LoadingScreen : MonoBehaviour
             // Moving past 20 at once keeps the page request from running again on later frames.
             LoadingInt = 21;
 
-            string sourceCode = BazaDanych.i.GetHtmlFromUri("http://google.com");
+            string sourceCode = BazaDanych.i.GetHtmlFromUri(adresSprawdzaniaInternetu);
 
             // An empty result also sets ladujDalej to true, so loading carries on without the OK
             // message.
