@@ -50,6 +50,8 @@ public sealed class Gra : IDisposable
 
     public string Log => log.ToString();
 
+    public static ShopManager Sklep => Scena.Przyciski.OfType<ShopManager>().First();
+
     public void Klatki(int ile)
     {
         for (int k = 0; k < ile; k++) EngineLoop.Frame();
