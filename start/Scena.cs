@@ -57,7 +57,7 @@ public static class Scena
         gm.player2HardGameObject = Gracz("player2Hard", gm.glosnik2Hard);
         gm.falaDzwiekuNiebieska = Fala("falaDzwiekuNiebieska", "NiebieskaFalaDzwieku");
         gm.falaDzwiekuCzerwona = Fala("falaDzwiekuCzerwona", "CzerwonaFalaDzwieku");
-        gm.odstepCzasowyTworzeniaFal = 1f;
+        gm.odstepCzasowyTworzeniaFal = 1.5f;
         gm.rozmiarKamery = 5;
         gm.rozmiarKameryOddalonej = 7;
 
@@ -241,7 +241,7 @@ public static class Scena
         fala.transform.localScale = new Vector3(0.15f, 0.15f, 1);
         fala.GetComponent<BoxCollider2D>().size = new Vector2(3, 3);
         FalaDzwieku f = fala.GetComponent<FalaDzwieku>();
-        f.moveSpeed = 3;
+        f.moveSpeed = 1;
         f.odstepCzasowyZmianySkali = 0.1f;
         f.odstepCzasowyZmianySprite = 0.1f;
         f.listaSpriteow = Sprity(nazwa, 3);
