@@ -36,7 +36,7 @@ public class ReportScoreToLeaderboard : MonoBehaviour {
         if (aktualizujWynikDoTabeli == true)
         {
 
-            Social.ReportScore(rekordLong, "LEADERBOARD_ID_PLACEHOLDER", (success) =>
+            Social.ReportScore(rekordLong, SoundWavesResources.leaderboard_records, (success) =>
             {
                 if (success)
                 {
