@@ -269,26 +269,29 @@ public class GameManager : MonoBehaviour
 
     public void OtworzSklepGlosniki()
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
-        Otworz(ManagerPojawianiaSieOkien.i.shopGlosnikiContainer, ref ManagerPojawianiaSieOkien.i.shopGlosnikiContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopGlosnikiContainer, ref ManagerPojawianiaSieOkien.i.shopGlosnikiContainerPojawianieSie);
     }
 
     public void OtworzSklepTlaGlosnikow()
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
-        Otworz(ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainerPojawianieSie);
     }
 
     public void OtworzSklepTlaGry()
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
-        Otworz(ManagerPojawianiaSieOkien.i.shopTlaGryContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGryContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGryContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGryContainerPojawianieSie);
     }
 
     public void OtworzSklepKomody()
     {
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopKomodyContainer, ref ManagerPojawianiaSieOkien.i.shopKomodyContainerPojawianieSie);
+    }
+
+    // A page opens in place of the categories.
+    void OtworzStroneSklepu(GameObject strona, ref bool pojawianieSie)
+    {
         Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
-        Otworz(ManagerPojawianiaSieOkien.i.shopKomodyContainer, ref ManagerPojawianiaSieOkien.i.shopKomodyContainerPojawianieSie);
+        Otworz(strona, ref pojawianieSie);
     }
 
     public void WrocDoKategoriiSklepu()
