@@ -26,7 +26,6 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public Vector3(float x, float y) : this(x, y, 0) { }
 
         public static Vector3 forward => new Vector3(0, 0, 1);
 
@@ -67,7 +66,6 @@ namespace UnityEngine
         public Color(float r, float g, float b) : this(r, g, b, 1) { }
 
         public static Color white => new Color(1, 1, 1, 1);
-        public override string ToString() => $"RGBA({r:0.00}, {g:0.00}, {b:0.00}, {a:0.00})";
     }
 
     public static class Mathf
