@@ -6,7 +6,7 @@ using UnityEngine.Advertisements;
 /// Holds the player's progress and the scene objects the other scripts reach through i, signs in
 /// to Google Play while the loading bar waits, and answers the menu, shop and round buttons. A
 /// panel opens with SetActive(true) and its ManagerPojawianiaSieOkien grow flag, and closes with
-/// its shrink flag.
+/// its shrink flag; each lowers the other flag.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -135,8 +135,8 @@ public class GameManager : MonoBehaviour
         tworzNoweFale = false;
         Camera.main.orthographicSize = rozmiarKameryOddalonej;
         moneyGet = iloscPunktow;
-        Otworz(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerPojawianieSie);
-        Zamknij(ManagerPojawianiaSieOkien.i.moveButtons, ref ManagerPojawianiaSieOkien.i.moveButtonsZanikanie);
+        Otworz(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.failedGameContainerZanikanie);
+        Zamknij(ManagerPojawianiaSieOkien.i.moveButtons, ref ManagerPojawianiaSieOkien.i.moveButtonsZanikanie, ref ManagerPojawianiaSieOkien.i.moveButtonsPojawianieSie);
     }
 
     /// <summary>Shows the score and starts its fade-in again from colour 0.</summary>
@@ -152,7 +152,7 @@ public class GameManager : MonoBehaviour
 
     public void Graj()
     {
-        Otworz(ManagerPojawianiaSieOkien.i.menuWybieraniaTrybu, ref ManagerPojawianiaSieOkien.i.menuWybieraniaTrybuPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.menuWybieraniaTrybu, ref ManagerPojawianiaSieOkien.i.menuWybieraniaTrybuPojawianieSie, ref ManagerPojawianiaSieOkien.i.menuWybieraniaTrybuZanikanie);
     }
 
     public void WybierzTrybEasy()
@@ -180,9 +180,9 @@ public class GameManager : MonoBehaviour
         glosnik2Hard.SetActive(!easy);
         player1HardGameObject.SetActive(!easy);
         player2HardGameObject.SetActive(!easy);
-        Zamknij(m.menuWybieraniaTrybu, ref m.menuWybieraniaTrybuZanikanie);
-        Zamknij(m.menuButtonsContainer, ref m.menuButtonsContainerZanikanie);
-        Otworz(m.moveButtons, ref m.moveButtonsPojawianieSie);
+        Zamknij(m.menuWybieraniaTrybu, ref m.menuWybieraniaTrybuZanikanie, ref m.menuWybieraniaTrybuPojawianieSie);
+        Zamknij(m.menuButtonsContainer, ref m.menuButtonsContainerZanikanie, ref m.menuButtonsContainerPojawianieSie);
+        Otworz(m.moveButtons, ref m.moveButtonsPojawianieSie, ref m.moveButtonsZanikanie);
 
         // The tutorial starts over from its first stage; its last stage starts play.
         Tutorial t = Tutorial.i;
@@ -231,8 +231,8 @@ public class GameManager : MonoBehaviour
         Tutorial.i.iloscRozegranychGier++;
         ReportScoreToLeaderboard.i.ReportScore();
         Camera.main.orthographicSize = rozmiarKamery;
-        Zamknij(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerZanikanie);
-        Otworz(ManagerPojawianiaSieOkien.i.menuButtonsContainer, ref ManagerPojawianiaSieOkien.i.menuButtonsContainerPojawianieSie);
+        Zamknij(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerZanikanie, ref ManagerPojawianiaSieOkien.i.failedGameContainerPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.menuButtonsContainer, ref ManagerPojawianiaSieOkien.i.menuButtonsContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.menuButtonsContainerZanikanie);
     }
 
     public void KontynuujZReklama()
@@ -248,85 +248,85 @@ public class GameManager : MonoBehaviour
             aktualnieGram = true;
             tworzNoweFale = true;
             Camera.main.orthographicSize = rozmiarKamery;
-            Zamknij(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerZanikanie);
-            Otworz(ManagerPojawianiaSieOkien.i.moveButtons, ref ManagerPojawianiaSieOkien.i.moveButtonsPojawianieSie);
+            Zamknij(ManagerPojawianiaSieOkien.i.failedGameContainer, ref ManagerPojawianiaSieOkien.i.failedGameContainerZanikanie, ref ManagerPojawianiaSieOkien.i.failedGameContainerPojawianieSie);
+            Otworz(ManagerPojawianiaSieOkien.i.moveButtons, ref ManagerPojawianiaSieOkien.i.moveButtonsPojawianieSie, ref ManagerPojawianiaSieOkien.i.moveButtonsZanikanie);
         }
     }
 
     public void OtworzSklep()
     {
-        Otworz(ManagerPojawianiaSieOkien.i.shopContainer, ref ManagerPojawianiaSieOkien.i.shopContainerPojawianieSie);
-        Otworz(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.shopContainer, ref ManagerPojawianiaSieOkien.i.shopContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopContainerZanikanie);
+        Otworz(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
     }
 
     public void ZamknijSklep()
     {
         ManagerPojawianiaSieOkien m = ManagerPojawianiaSieOkien.i;
-        Zamknij(m.shopContainer, ref m.shopContainerZanikanie);
-        Zamknij(m.shopCategoryContainer, ref m.shopCategoryContainerZanikanie);
+        Zamknij(m.shopContainer, ref m.shopContainerZanikanie, ref m.shopContainerPojawianieSie);
+        Zamknij(m.shopCategoryContainer, ref m.shopCategoryContainerZanikanie, ref m.shopCategoryContainerPojawianieSie);
         ZamknijStronySklepu();
     }
 
     public void OtworzSklepGlosniki()
     {
-        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopGlosnikiContainer, ref ManagerPojawianiaSieOkien.i.shopGlosnikiContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopGlosnikiContainer, ref ManagerPojawianiaSieOkien.i.shopGlosnikiContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopGlosnikiContainerZanikanie);
     }
 
     public void OtworzSklepTlaGlosnikow()
     {
-        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopTlaGlosnikowContainerZanikanie);
     }
 
     public void OtworzSklepTlaGry()
     {
-        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGryContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGryContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopTlaGryContainer, ref ManagerPojawianiaSieOkien.i.shopTlaGryContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopTlaGryContainerZanikanie);
     }
 
     public void OtworzSklepKomody()
     {
-        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopKomodyContainer, ref ManagerPojawianiaSieOkien.i.shopKomodyContainerPojawianieSie);
+        OtworzStroneSklepu(ManagerPojawianiaSieOkien.i.shopKomodyContainer, ref ManagerPojawianiaSieOkien.i.shopKomodyContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopKomodyContainerZanikanie);
     }
 
     // A page opens in place of the categories.
-    void OtworzStroneSklepu(GameObject strona, ref bool pojawianieSie)
+    void OtworzStroneSklepu(GameObject strona, ref bool pojawianieSie, ref bool zanikanie)
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
-        Otworz(strona, ref pojawianieSie);
+        Zamknij(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerPojawianieSie);
+        Otworz(strona, ref pojawianieSie, ref zanikanie);
     }
 
     public void WrocDoKategoriiSklepu()
     {
         ZamknijStronySklepu();
-        Otworz(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.shopCategoryContainer, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.shopCategoryContainerZanikanie);
     }
 
     void ZamknijStronySklepu()
     {
         ManagerPojawianiaSieOkien m = ManagerPojawianiaSieOkien.i;
-        Zamknij(m.shopGlosnikiContainer, ref m.shopGlosnikiContainerZanikanie);
-        Zamknij(m.shopTlaGlosnikowContainer, ref m.shopTlaGlosnikowContainerZanikanie);
-        Zamknij(m.shopTlaGryContainer, ref m.shopTlaGryContainerZanikanie);
-        Zamknij(m.shopKomodyContainer, ref m.shopKomodyContainerZanikanie);
+        Zamknij(m.shopGlosnikiContainer, ref m.shopGlosnikiContainerZanikanie, ref m.shopGlosnikiContainerPojawianieSie);
+        Zamknij(m.shopTlaGlosnikowContainer, ref m.shopTlaGlosnikowContainerZanikanie, ref m.shopTlaGlosnikowContainerPojawianieSie);
+        Zamknij(m.shopTlaGryContainer, ref m.shopTlaGryContainerZanikanie, ref m.shopTlaGryContainerPojawianieSie);
+        Zamknij(m.shopKomodyContainer, ref m.shopKomodyContainerZanikanie, ref m.shopKomodyContainerPojawianieSie);
     }
 
     public void OtworzUstawienia()
     {
-        Otworz(ManagerPojawianiaSieOkien.i.settingsContainer, ref ManagerPojawianiaSieOkien.i.settingsContainerPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.settingsContainer, ref ManagerPojawianiaSieOkien.i.settingsContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.settingsContainerZanikanie);
     }
 
     public void ZamknijUstawienia()
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.settingsContainer, ref ManagerPojawianiaSieOkien.i.settingsContainerZanikanie);
+        Zamknij(ManagerPojawianiaSieOkien.i.settingsContainer, ref ManagerPojawianiaSieOkien.i.settingsContainerZanikanie, ref ManagerPojawianiaSieOkien.i.settingsContainerPojawianieSie);
     }
 
     public void OtworzCredits()
     {
-        Otworz(ManagerPojawianiaSieOkien.i.creditsContainer, ref ManagerPojawianiaSieOkien.i.creditsContainerPojawianieSie);
+        Otworz(ManagerPojawianiaSieOkien.i.creditsContainer, ref ManagerPojawianiaSieOkien.i.creditsContainerPojawianieSie, ref ManagerPojawianiaSieOkien.i.creditsContainerZanikanie);
     }
 
     public void ZamknijCredits()
     {
-        Zamknij(ManagerPojawianiaSieOkien.i.creditsContainer, ref ManagerPojawianiaSieOkien.i.creditsContainerZanikanie);
+        Zamknij(ManagerPojawianiaSieOkien.i.creditsContainer, ref ManagerPojawianiaSieOkien.i.creditsContainerZanikanie, ref ManagerPojawianiaSieOkien.i.creditsContainerPojawianieSie);
     }
 
     public void UstawJezykAngielski()
@@ -350,18 +350,21 @@ public class GameManager : MonoBehaviour
         Tlumaczenie.i.wybralJezykNiemiecki = 1;
     }
 
-    void Otworz(GameObject panel, ref bool pojawianieSie)
+    // The last tap wins: opening stops a shrink, closing stops a grow.
+    void Otworz(GameObject panel, ref bool pojawianieSie, ref bool zanikanie)
     {
         panel.SetActive(true);
         pojawianieSie = true;
+        zanikanie = false;
     }
 
     // Only a shown panel shrinks; a hidden one keeps its stored scale for the next grow.
-    void Zamknij(GameObject panel, ref bool zanikanie)
+    void Zamknij(GameObject panel, ref bool zanikanie, ref bool pojawianieSie)
     {
         if (panel.activeSelf)
         {
             zanikanie = true;
+            pojawianieSie = false;
         }
     }
 }

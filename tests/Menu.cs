@@ -24,6 +24,33 @@ public class Menu
     }
 
     [Fact]
+    public void OstatniPrzyciskWygrywaZRosnacymLubZnikajacymPanelem()
+    {
+        using Gra gra = new Gra();
+        gra.DoMenu();
+        ManagerPojawianiaSieOkien m = ManagerPojawianiaSieOkien.i;
+        gra.Runda();
+        Assert.True(gra.Czekaj(() => m.failedGameContainer.activeSelf));
+        gra.Klatki(1);
+        Assert.True(m.failedGameContainerPojawianieSie);
+        GameManager.i.WrocDoMenu();
+        Assert.True(gra.Czekaj(() => !m.failedGameContainerZanikanie && !m.menuButtonsContainerPojawianieSie));
+        gra.Klatki(30);
+        Assert.False(m.failedGameContainer.activeSelf);
+        Assert.False(m.failedGameContainerPojawianieSie);
+        Assert.True(m.menuButtonsContainer.transform.localScale.x >= 1);
+
+        GameManager.i.OtworzUstawienia();
+        Assert.True(gra.Czekaj(() => m.settingsContainer.transform.localScale.x >= 1 && !m.settingsContainerPojawianieSie));
+        GameManager.i.ZamknijUstawienia();
+        gra.Klatki(1);
+        GameManager.i.OtworzUstawienia();
+        Assert.True(gra.Czekaj(() => !m.settingsContainerZanikanie && !m.settingsContainerPojawianieSie));
+        Assert.True(m.settingsContainer.activeSelf);
+        Assert.True(m.settingsContainer.transform.localScale.x >= 1);
+    }
+
+    [Fact]
     public void SklepKupujeWybieraIOdmawia()
     {
         using Gra gra = new Gra();
