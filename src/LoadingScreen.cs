@@ -121,9 +121,10 @@ public class LoadingScreen : MonoBehaviour
             }
         }
 
-        // LoadingInt stays at 100 over many frames, so these coroutines can start more than once.
         if(LoadingInt == 100)
         {
+            // Moving past 100 at once keeps these requests from starting a second time.
+            LoadingInt = 101;
             StartCoroutine(BazaDanych.i.SprawdzPrzerwe());
             StartCoroutine(BazaDanych.i.WejdzNaEvraBex());
             StartCoroutine(BazaDanych.i.ZaladujComments());
@@ -153,8 +154,9 @@ public class LoadingScreen : MonoBehaviour
                 ManagerPojawianiaSieOkien.i.menuButtonsContainerPojawianieSie = true;
                 GameManager.i.loadingScreenMinal = true;
                 gameObject.SetActive(false);
-                heldTimeZanikanie = 0;
             }
+
+            heldTimeZanikanie = 0;
         }
     }
 }

@@ -81,14 +81,6 @@ public class Tutorial : MonoBehaviour {
         heldTimeZanikaniaLewo += Time.deltaTime;
         heldTimeZanikaniaPrawo += Time.deltaTime;
 
-        // Whenever liczbaPowtorzen is 4 or more, this runs every frame before the stage logic. It
-        // sets both buttons to entry 5 of the left fade list, so that list needs at least 6
-        // entries. Any colour a stage sets later in the same frame replaces it.
-        if (liczbaPowtorzen >= 4) {
-            buttonLeft.GetComponent<Image>().color = listaKolorowDoZanikaniaLewo[5];
-            buttonRight.GetComponent<Image>().color = listaKolorowDoZanikaniaLewo[5];
-        }
-
         // Nothing advances until start is set. Within a stage, only a true pojawianieSie or
         // zanikanie flag moves the sequence.
         if (start) {
@@ -288,6 +280,14 @@ public class Tutorial : MonoBehaviour {
                     heldTimeZanikaniaPrawo = 0;
                 }
             }
+        }
+
+        // Once liczbaPowtorzen games have been played, this runs every frame after the stage logic,
+        // so the stages still start play but the buttons stay at entry 5 of the left fade list
+        // (that list needs at least 6 entries).
+        if (iloscRozegranychGier >= liczbaPowtorzen) {
+            buttonLeft.GetComponent<Image>().color = listaKolorowDoZanikaniaLewo[5];
+            buttonRight.GetComponent<Image>().color = listaKolorowDoZanikaniaLewo[5];
         }
     }
 }

@@ -130,13 +130,14 @@ public static class Scena
         punkty.odstepCzasowyPojawianiaSie = 0.02f;
         punkty.odstepCzasowyZanikania = 0.02f;
 
-        // The tutorial fades the two move buttons in and out.
+        // The tutorial fades the two move buttons in and out; they start faded.
         tutorial.buttonLeft = Obraz("buttonLeft");
         tutorial.buttonRight = Obraz("buttonRight");
         tutorial.listaKolorowDoPojawianiaSieLewo = Kolory(6, 0, 1);
         tutorial.listaKolorowDoZanikaniaLewo = Kolory(6, 1, 0);
         tutorial.listaKolorowDoPojawianiaSiePrawo = Kolory(6, 0, 1);
         tutorial.listaKolorowDoZanikaniaPrawo = Kolory(6, 1, 0);
+        tutorial.buttonLeft.GetComponent<Image>().color = tutorial.buttonRight.GetComponent<Image>().color = new Color(1, 1, 1, 0);
         tutorial.odstepCzasowyPojawianiaSieLewo = 0.05f;
         tutorial.odstepCzasowyZanikaniaLewo = 0.05f;
         tutorial.odstepCzasowyPojawianiaSiePrawo = 0.05f;

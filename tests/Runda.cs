@@ -118,4 +118,34 @@ public class Runda
         Assert.True(gra.Czekaj(() => !GameManager.i.aktualnieGram));
         Assert.Equal(GameManager.i.iloscPunktow, GameManager.i.moneyGet);
     }
+
+    [Fact]
+    public void SamouczekTrzymaKolorKrokuAPoPieciuGrachZostajeWygaszony()
+    {
+        using Gra gra = new Gra();
+        gra.DoMenu();
+        Image lewy = Tutorial.i.buttonLeft.GetComponent<Image>();
+        Image prawy = Tutorial.i.buttonRight.GetComponent<Image>();
+        GameManager.i.Graj();
+        gra.Klatki(20);
+        GameManager.i.WybierzTrybEasy();
+        // Between two steps of the fade-in, the left button keeps the last step's colour.
+        Assert.True(gra.Czekaj(() => Tutorial.i.aktualnyKolorPojawianiaSieLewo == 3));
+        float alfa = lewy.color.a;
+        gra.Klatki(1);
+        Assert.True(alfa > 0);
+        Assert.Equal(alfa, lewy.color.a);
+
+        // The fifth game played: the next tutorial still starts play, with both buttons faded all along.
+        Assert.True(gra.Czekaj(() => !GameManager.i.aktualnieGram && Tutorial.i.prawoDwa));
+        Tutorial.i.iloscRozegranychGier = 4;
+        GameManager.i.WrocDoMenu();
+        gra.DoMenu();
+        GameManager.i.Graj();
+        gra.Klatki(20);
+        GameManager.i.WybierzTrybEasy();
+        Assert.True(gra.Czekaj(() => GameManager.i.aktualnieGram || lewy.color.a > 0 || prawy.color.a > 0));
+        Assert.True(GameManager.i.aktualnieGram);
+        Assert.Equal(0, lewy.color.a + prawy.color.a);
+    }
 }
